@@ -41,12 +41,13 @@ namespace Напоминалка2
                 // Path takes whatever FileName holds once the dialog closes. After Cancel that is
                 // the previous choice, or an empty string on first use.
                 Path = FileD.FileName;
-            // If the read fails, only a message is shown. The checkboxes below are still refreshed
-            // from the previous value of attributes, which is 0 if no read has succeeded.
+            // If the read fails, only a message is shown, and the checkboxes below are not
+            // refreshed from the previous file's attributes.
             try { 
                  attributes = File.GetAttributes(FileD.FileName);
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message);
+                return;
             }
 
             // Each pair of branches covers both outcomes, so every box is rewritten. No tick
@@ -193,8 +194,8 @@ namespace Напоминалка2
 
         /// <summary>
         /// Writes each checkbox back to the file, one SetAttributes call per attribute, in the same
-        /// order as the boxes are read. If any call throws, the exception propagates. Attributes
-        /// already written stay, and the later ones are not applied.
+        /// order as the boxes are read. If any call throws, the error is shown in a message box.
+        /// Attributes already written stay, and the later ones are not applied.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
@@ -202,195 +203,202 @@ namespace Напоминалка2
             // cancelled. Either way there is nothing to write to.
             if (string.IsNullOrEmpty(Path))
                 return;
-            // FileD.FileName and Path hold the same string here, because Path is only ever
-            // assigned from it in button1_Click.
-            attributes = File.GetAttributes(FileD.FileName);
-            if (archive.Checked == true)
+            try
             {
-                // Reads the attributes again rather than using the field, so the bit is added to
-                // whatever is on disk now.
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Archive);
-            }
-            else if (archive.Checked == false)
-            {
-                // Clears the bit from the value read just above, which already includes the writes
-                // of the earlier steps.
-                attributes = RemoveAttribute(attributes, FileAttributes.Archive);
-                File.SetAttributes(Path, attributes);
-            }
+                // FileD.FileName and Path hold the same string here, because Path is only ever
+                // assigned from it in button1_Click.
+                attributes = File.GetAttributes(FileD.FileName);
+                if (archive.Checked == true)
+                {
+                    // Reads the attributes again rather than using the field, so the bit is added to
+                    // whatever is on disk now.
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Archive);
+                }
+                else if (archive.Checked == false)
+                {
+                    // Clears the bit from the value read just above, which already includes the writes
+                    // of the earlier steps.
+                    attributes = RemoveAttribute(attributes, FileAttributes.Archive);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            // Reloads before every step because the previous step may have changed the file. A
-            // stale value would undo that change on the next write.
-            attributes = File.GetAttributes(FileD.FileName);
-            if (Compressed.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Compressed);
+                // Reloads before every step because the previous step may have changed the file. A
+                // stale value would undo that change on the next write.
+                attributes = File.GetAttributes(FileD.FileName);
+                if (Compressed.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Compressed);
 
-            }
-            else if (Compressed.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.Compressed);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (Compressed.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.Compressed);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (Device.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Device);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (Device.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Device);
 
-            }
-            else if (Device.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.Device);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (Device.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.Device);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (Directory.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Directory);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (Directory.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Directory);
 
-            }
-            else if (Directory.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.Directory);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (Directory.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.Directory);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (Encrypted.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Encrypted);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (Encrypted.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Encrypted);
 
-            }
-            else if (Encrypted.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.Encrypted);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (Encrypted.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.Encrypted);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (hidden.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Hidden);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (hidden.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Hidden);
 
-            }
-            else if (hidden.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.Hidden);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (hidden.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.Hidden);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (stream.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.IntegrityStream);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (stream.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.IntegrityStream);
 
-            }
-            else if (stream.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.IntegrityStream);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (stream.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.IntegrityStream);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (normal.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Normal);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (normal.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Normal);
 
-            }
-            else if (normal.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.Normal);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (normal.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.Normal);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (NoScrub.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.NoScrubData);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (NoScrub.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.NoScrubData);
 
-            }
-            else if (NoScrub.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.NoScrubData);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (NoScrub.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.NoScrubData);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (NotIndexet.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.NotContentIndexed);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (NotIndexet.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.NotContentIndexed);
 
-            }
-            else if (NotIndexet.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.NotContentIndexed);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (NotIndexet.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.NotContentIndexed);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (offline.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Offline);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (offline.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Offline);
 
-            }
-            else if (offline.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.Offline);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (offline.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.Offline);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (ReadOnly.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.ReadOnly);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (ReadOnly.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.ReadOnly);
 
-            }
-            else if (ReadOnly.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.ReadOnly);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (ReadOnly.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.ReadOnly);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (SparseFile.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.SparseFile);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (SparseFile.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.SparseFile);
 
-            }
-            else if (SparseFile.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.SparseFile);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (SparseFile.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.SparseFile);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (System.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.System);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (System.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.System);
 
-            }
-            else if (System.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.System);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (System.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.System);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            attributes = File.GetAttributes(FileD.FileName);
-            if (Temp.Checked == true)
-            {
-                File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Temporary);
+                attributes = File.GetAttributes(FileD.FileName);
+                if (Temp.Checked == true)
+                {
+                    File.SetAttributes(Path, File.GetAttributes(Path) | FileAttributes.Temporary);
 
-            }
-            else if (Temp.Checked == false)
-            {
-                attributes = RemoveAttribute(attributes, FileAttributes.Temporary);
-                File.SetAttributes(Path, attributes);
-            }
+                }
+                else if (Temp.Checked == false)
+                {
+                    attributes = RemoveAttribute(attributes, FileAttributes.Temporary);
+                    File.SetAttributes(Path, attributes);
+                }
 
-            // Leaves the field matching the file after all the writes.
-            attributes = File.GetAttributes(FileD.FileName);
+                // Leaves the field matching the file after all the writes.
+                attributes = File.GetAttributes(FileD.FileName);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
     }
 }

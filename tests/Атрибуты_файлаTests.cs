@@ -101,6 +101,11 @@ namespace Напоминалка2.Tests
             Box("ReadOnly").Checked = false;
             Click("button2");
             Assert.Equal(FileAttributes.Normal, File.GetAttributes(file));
+
+            File.Delete(file);
+            var closed = Click("button2");
+            File.WriteAllText(file, "");
+            Assert.Contains(closed, name => name.StartsWith("MessageBox"));
         }
 
         [Fact]
