@@ -27,7 +27,7 @@ namespace Напоминалка2
         /// ReadOnly|Hidden (1|2 = 3) minus Hidden gives 1. If the bit is not set, the value comes
         /// back unchanged.
         /// </summary>
-        private static FileAttributes RemoveAttribute(System.IO.FileAttributes attributes, System.IO.FileAttributes attributesToRemove)
+        private static FileAttributes RemoveAttribute(FileAttributes attributes, FileAttributes attributesToRemove)
         {
             return attributes & ~attributesToRemove;
         }
